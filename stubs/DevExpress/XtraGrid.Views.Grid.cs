@@ -1,0 +1,59 @@
+// Stand-in for DevExpress.XtraGrid.Views.Grid, built on System.Windows.Forms (no registry serves
+// DevExpress): a grid view is a DataGridView under its group panel line; a header click sorts.
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public enum DrawFocusRectStyle { None, CellFocus, RowFocus }
+
+    public class GridOptionsView
+    {
+        private readonly Label groupPanel;
+        private bool showGroupPanel = true;
+
+        internal GridOptionsView(Label groupPanel) { this.groupPanel = groupPanel; }
+
+        public bool ShowGroupPanel
+        {
+            get => showGroupPanel;
+            set { showGroupPanel = value; groupPanel.Visible = value; }
+        }
+    }
+
+    public class GridOptionsSelection
+    {
+        public bool EnableAppearanceFocusedCell { get; set; } = true;
+    }
+
+    public class GridView : BaseView
+    {
+        internal readonly DataGridView Grid = new DataGridView
+        {
+            Dock = DockStyle.Fill, AutoGenerateColumns = false, AllowUserToAddRows = false, AllowUserToDeleteRows = false
+        };
+        internal readonly Label GroupPanel = new Label { Dock = DockStyle.Top, Height = 24, TextAlign = System.Drawing.ContentAlignment.MiddleLeft };
+
+        public GridView()
+        {
+            Columns = new GridColumnCollection(Grid);
+            OptionsView = new GridOptionsView(GroupPanel);
+            Grid.CellFormatting += (s, e) =>
+            {
+                GridColumn column = (GridColumn)Grid.Columns[e.ColumnIndex].Tag;
+                if (column.DisplayFormat.FormatString != "")
+                {
+                    e.Value = column.DisplayFormat.Format(e.Value);
+                    e.FormattingApplied = true;
+                }
+            };
+        }
+
+        public GridColumnCollection Columns { get; }
+        public GridOptionsView OptionsView { get; }
+        public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
+        public DrawFocusRectStyle FocusRectStyle { get; set; }
+        public string GroupPanelText { get => GroupPanel.Text; set => GroupPanel.Text = value; }
+    }
+}
