@@ -1,5 +1,7 @@
 // Stand-in for DevExpress.XtraGrid.Views.Grid, built on System.Windows.Forms (no registry serves
 // DevExpress): a grid view is a DataGridView under its group panel line; a header click sorts.
+using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
@@ -55,5 +57,19 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
         public DrawFocusRectStyle FocusRectStyle { get; set; }
         public string GroupPanelText { get => GroupPanel.Text; set => GroupPanel.Text = value; }
+
+        // Rows and visible columns in the order the grid shows them.
+        public int RowCount => Grid.Rows.Count;
+        public List<GridColumn> VisibleColumns => Columns.Where(c => c.Visible).ToList();
+
+        internal object GetRowCellValue(int rowHandle, GridColumn column)
+        {
+            return Grid.Rows[rowHandle].Cells[column.Column.Index].Value;
+        }
+
+        public string GetRowCellDisplayText(int rowHandle, GridColumn column)
+        {
+            return column.DisplayFormat.Format(GetRowCellValue(rowHandle, column));
+        }
     }
 }
