@@ -18,7 +18,7 @@ namespace KT_CN_TKBangLuong
             Properties.Settings.Default["QLTDHConnectionString"] = DuongDanDB.Lay ();
 
             //ngon ngu
-            this.Text = KeToan.form_TKBangChamCong;
+            this.Text = KeToan.form_TKBangLuong;
 
             groupControl1.Text = KeToan.tuychon;
 
@@ -104,20 +104,19 @@ namespace KT_CN_TKBangLuong
         private void barButton_Xem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // Only checks for empty text; a department name typed without choosing from the list
-            // can leave EditValue null.
+            // leaves EditValue null, which fails below and shows the error.
             if (comboBox_MaPB.Text != "" && comboBox_Nam.Text != "" && comboBox_Thang.Text != "")
             {
                 try
                 {
                     // EditValue holds the MAPHONGBAN value member, not the displayed name. With
                     // ClearBeforeFill set, each load replaces the previous rows. A typed month or
-                    // year that is not a number throws here and is swallowed, leaving the grid
-                    // with its earlier rows.
+                    // year that is not a number throws here and shows the error box.
                     keToan_ThongKe_BangLuongTableAdapter.Fill(qLTDHDataSet.KeToan_ThongKe_BangLuong, comboBox_MaPB.EditValue.ToString(),int.Parse (comboBox_Thang.Text),int.Parse (comboBox_Nam.Text));
                 }
-                catch
+                catch (Exception ex)
                 {
-                	
+                    MessageBox.Show(KeToan.chonThongTin + Environment.NewLine + ex.Message, DanhMuc.loi, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             else
@@ -130,12 +129,11 @@ namespace KT_CN_TKBangLuong
         {
             try
             {
-                // Any failure while printing is swallowed, so the user gets no message.
                 In.InDS(gridControl1, KeToan.form_BangLuong);
             }
-            catch 
+            catch (Exception ex)
             {
-                
+                MessageBox.Show(ex.Message, DanhMuc.loi, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

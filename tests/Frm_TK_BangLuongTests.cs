@@ -139,11 +139,12 @@ namespace KT_CN_TKBangLuong.Tests
         }
 
         [Fact]
-        public void Xem_WithADepartmentNotInTheList_KeepsTheEarlierRows()
+        public void Xem_WithADepartmentNotInTheList_ShowsTheErrorBox()
         {
-            Xem("Phòng thử một", "5", "2024");
-            Xem("Phòng thử", "5", "2024");
-            Assert.Equal(new[] { "T_NV1", "T_NV2" }, NhanVienHien);
+            Lay<GridLookUpEdit>("comboBox_MaPB").Text = "Phòng thử";
+            string tieuDe = null;
+            Click(Lay<BarButtonItem>("barButton_Xem"), box => tieuDe = box.Text);
+            Assert.Equal("Lỗi", tieuDe);
         }
 
         [Fact]
