@@ -16,7 +16,8 @@ namespace KT_CN_TKBangLuong
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Frm_TK_BangLuong));
-            this.barManager1 = new DevExpress.XtraBars.BarManager();
+            this.components = new System.ComponentModel.Container();
+            this.barManager1 = new DevExpress.XtraBars.BarManager(this.components);
             this.bar2 = new DevExpress.XtraBars.Bar();
             this.barButton_Xem = new DevExpress.XtraBars.BarButtonItem();
             this.barButton_In = new DevExpress.XtraBars.BarButtonItem();
@@ -26,7 +27,7 @@ namespace KT_CN_TKBangLuong
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
-            this.imageCollection1 = new DevExpress.Utils.ImageCollection();
+            this.imageCollection1 = new DevExpress.Utils.ImageCollection(this.components);
             this.groupControl1 = new DevExpress.XtraEditors.GroupControl();
             this.label_Nam = new DevExpress.XtraEditors.LabelControl();
             this.label_Thang = new DevExpress.XtraEditors.LabelControl();
@@ -34,12 +35,12 @@ namespace KT_CN_TKBangLuong
             this.comboBox_Nam = new DevExpress.XtraEditors.ComboBoxEdit();
             this.comboBox_Thang = new DevExpress.XtraEditors.ComboBoxEdit();
             this.comboBox_MaPB = new DevExpress.XtraEditors.GridLookUpEdit();
-            this.phongBanBindingSource = new System.Windows.Forms.BindingSource();
+            this.phongBanBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.qLTDHDataSet = new KT_CN_TKBangLuong.QLTDHDataSet();
             this.gridLookUpEdit1View = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.groupControl2 = new DevExpress.XtraEditors.GroupControl();
             this.gridControl1 = new DevExpress.XtraGrid.GridControl();
-            this.keToanThongKeBangLuongBindingSource = new System.Windows.Forms.BindingSource();
+            this.keToanThongKeBangLuongBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.advBandedGridView1 = new DevExpress.XtraGrid.Views.BandedGrid.AdvBandedGridView();
             this.gridBand1 = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
             this.colMaBangLuong = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();

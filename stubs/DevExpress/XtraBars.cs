@@ -68,6 +68,8 @@ namespace DevExpress.XtraBars
 
     public class BarManager : Component, ISupportInitialize
     {
+        public BarManager(IContainer container) { container.Add(this); }
+
         public List<Bar> Bars { get; } = new List<Bar>();
         public List<BarDockControl> DockControls { get; } = new List<BarDockControl>();
         public Control Form { get; set; }
